@@ -146,83 +146,161 @@ namespace TestApp.ServiceReference1 {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "5.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="ServiceReference1.JobBoardService")]
-    public interface JobBoardService {
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/LoadData", ReplyAction="http://tempuri.org/JobBoardService/LoadDataResponse")]
-        System.IAsyncResult BeginLoadData(System.AsyncCallback callback, object asyncState);
-        
-        void EndLoadData(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/LoadMultipleData", ReplyAction="http://tempuri.org/JobBoardService/LoadMultipleDataResponse")]
-        System.IAsyncResult BeginLoadMultipleData(int numberOfPostings, System.AsyncCallback callback, object asyncState);
-        
-        void EndLoadMultipleData(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/PurgeCompanies", ReplyAction="http://tempuri.org/JobBoardService/PurgeCompaniesResponse")]
-        System.IAsyncResult BeginPurgeCompanies(System.AsyncCallback callback, object asyncState);
-        
-        void EndPurgeCompanies(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/PurgeCategories", ReplyAction="http://tempuri.org/JobBoardService/PurgeCategoriesResponse")]
-        System.IAsyncResult BeginPurgeCategories(System.AsyncCallback callback, object asyncState);
-        
-        void EndPurgeCategories(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/PurgePostings", ReplyAction="http://tempuri.org/JobBoardService/PurgePostingsResponse")]
-        System.IAsyncResult BeginPurgePostings(System.AsyncCallback callback, object asyncState);
-        
-        void EndPurgePostings(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/PurgeDB", ReplyAction="http://tempuri.org/JobBoardService/PurgeDBResponse")]
-        System.IAsyncResult BeginPurgeDB(System.AsyncCallback callback, object asyncState);
-        
-        void EndPurgeDB(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/ExecuteQuery", ReplyAction="http://tempuri.org/JobBoardService/ExecuteQueryResponse")]
-        System.IAsyncResult BeginExecuteQuery(TestApp.ServiceReference1.JobPostingData jp, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData> EndExecuteQuery(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/FilterResultsById", ReplyAction="http://tempuri.org/JobBoardService/FilterResultsByIdResponse")]
-        System.IAsyncResult BeginFilterResultsById(System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData> jpdList, System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData> EndFilterResultsById(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/GetCategories", ReplyAction="http://tempuri.org/JobBoardService/GetCategoriesResponse")]
-        System.IAsyncResult BeginGetCategories(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<string> EndGetCategories(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/GetLocations", ReplyAction="http://tempuri.org/JobBoardService/GetLocationsResponse")]
-        System.IAsyncResult BeginGetLocations(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<string> EndGetLocations(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/GetLatestPostings", ReplyAction="http://tempuri.org/JobBoardService/GetLatestPostingsResponse")]
-        System.IAsyncResult BeginGetLatestPostings(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData> EndGetLatestPostings(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/AddPosting", ReplyAction="http://tempuri.org/JobBoardService/AddPostingResponse")]
-        System.IAsyncResult BeginAddPosting(TestApp.ServiceReference1.JobPostingData jp, System.AsyncCallback callback, object asyncState);
-        
-        void EndAddPosting(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/GetCompanies", ReplyAction="http://tempuri.org/JobBoardService/GetCompaniesResponse")]
-        System.IAsyncResult BeginGetCompanies(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData> EndGetCompanies(System.IAsyncResult result);
-        
-        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true, Action="http://tempuri.org/JobBoardService/GetCompaniesList", ReplyAction="http://tempuri.org/JobBoardService/GetCompaniesListResponse")]
-        System.IAsyncResult BeginGetCompaniesList(System.AsyncCallback callback, object asyncState);
-        
-        System.Collections.ObjectModel.ObservableCollection<string> EndGetCompaniesList(System.IAsyncResult result);
+    public interface JobBoardServiceChannel : TestApp.ServiceReference1.JobBoardService, System.ServiceModel.IClientChannel {
     }
     
     /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "5.0.0.0")]
-    public interface JobBoardServiceChannel : TestApp.ServiceReference1.JobBoardService, System.ServiceModel.IClientChannel {
+    public partial class ExecuteQueryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        /// <remarks/>
+        public ExecuteQueryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData>)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "5.0.0.0")]
+    public partial class FilterResultsByIdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        /// <remarks/>
+        public FilterResultsByIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData>)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "5.0.0.0")]
+    public partial class GetCategoriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        /// <remarks/>
+        public GetCategoriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<string>)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "5.0.0.0")]
+    public partial class GetLocationsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        /// <remarks/>
+        public GetLocationsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<string>)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "5.0.0.0")]
+    public partial class GetLatestPostingsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        /// <remarks/>
+        public GetLatestPostingsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData>)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "5.0.0.0")]
+    public partial class GetCompaniesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        /// <remarks/>
+        public GetCompaniesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<TestApp.ServiceReference1.JobPostingData>)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "5.0.0.0")]
+    public partial class GetCompaniesListCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        /// <remarks/>
+        public GetCompaniesListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Collections.ObjectModel.ObservableCollection<string> Result {
+            get {
+                base.RaiseExceptionIfNecessary();
+                return ((System.Collections.ObjectModel.ObservableCollection<string>)(this.results[0]));
+            }
+        }
     }
     
     /// <remarks/>
