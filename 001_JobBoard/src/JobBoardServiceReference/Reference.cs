@@ -27,10 +27,52 @@ namespace JobBoard.JobBoardServiceReference {
         private string Description_field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int Id_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string JobDescription_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int JobId_field;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string JobTitle_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string JobType_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Collections.ObjectModel.ObservableCollection<string> Keywords_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Location_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string LocationDetails_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PostingTitle_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PostingURL_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Requirements_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int Salary_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SalaryRange_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> SubmitDate_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Title_field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<System.DateTime> ValidUntil_field;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -107,6 +149,32 @@ namespace JobBoard.JobBoardServiceReference {
         }
         
         [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int Id {
+            get {
+                return this.Id_field;
+            }
+            set {
+                if ((this.Id_field.Equals(value) != true)) {
+                    this.Id_field = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string JobDescription {
+            get {
+                return this.JobDescription_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.JobDescription_field, value) != true)) {
+                    this.JobDescription_field = value;
+                    this.RaisePropertyChanged("JobDescription");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int JobId {
             get {
                 return this.JobId_field;
@@ -128,6 +196,162 @@ namespace JobBoard.JobBoardServiceReference {
                 if ((object.ReferenceEquals(this.JobTitle_field, value) != true)) {
                     this.JobTitle_field = value;
                     this.RaisePropertyChanged("JobTitle");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string JobType {
+            get {
+                return this.JobType_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.JobType_field, value) != true)) {
+                    this.JobType_field = value;
+                    this.RaisePropertyChanged("JobType");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.ObjectModel.ObservableCollection<string> Keywords {
+            get {
+                return this.Keywords_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Keywords_field, value) != true)) {
+                    this.Keywords_field = value;
+                    this.RaisePropertyChanged("Keywords");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Location {
+            get {
+                return this.Location_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Location_field, value) != true)) {
+                    this.Location_field = value;
+                    this.RaisePropertyChanged("Location");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string LocationDetails {
+            get {
+                return this.LocationDetails_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LocationDetails_field, value) != true)) {
+                    this.LocationDetails_field = value;
+                    this.RaisePropertyChanged("LocationDetails");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string PostingTitle {
+            get {
+                return this.PostingTitle_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PostingTitle_field, value) != true)) {
+                    this.PostingTitle_field = value;
+                    this.RaisePropertyChanged("PostingTitle");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string PostingURL {
+            get {
+                return this.PostingURL_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PostingURL_field, value) != true)) {
+                    this.PostingURL_field = value;
+                    this.RaisePropertyChanged("PostingURL");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Requirements {
+            get {
+                return this.Requirements_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Requirements_field, value) != true)) {
+                    this.Requirements_field = value;
+                    this.RaisePropertyChanged("Requirements");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public int Salary {
+            get {
+                return this.Salary_field;
+            }
+            set {
+                if ((this.Salary_field.Equals(value) != true)) {
+                    this.Salary_field = value;
+                    this.RaisePropertyChanged("Salary");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string SalaryRange {
+            get {
+                return this.SalaryRange_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SalaryRange_field, value) != true)) {
+                    this.SalaryRange_field = value;
+                    this.RaisePropertyChanged("SalaryRange");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> SubmitDate {
+            get {
+                return this.SubmitDate_field;
+            }
+            set {
+                if ((this.SubmitDate_field.Equals(value) != true)) {
+                    this.SubmitDate_field = value;
+                    this.RaisePropertyChanged("SubmitDate");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.Title_field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Title_field, value) != true)) {
+                    this.Title_field = value;
+                    this.RaisePropertyChanged("Title");
+                }
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> ValidUntil {
+            get {
+                return this.ValidUntil_field;
+            }
+            set {
+                if ((this.ValidUntil_field.Equals(value) != true)) {
+                    this.ValidUntil_field = value;
+                    this.RaisePropertyChanged("ValidUntil");
                 }
             }
         }
