@@ -115,9 +115,9 @@ namespace JobBoard
                     DataGridCell cell = (DataGridCell)parent;
                     if (cell.Style == null)
                     {
-                        // Column at display index 5 gets the postings style; the other columns get
-                        // the base style.
-                        if (column.DisplayIndex == 5)
+                        // The Postings column, at display index 2, gets the postings style; the
+                        // other columns get the base style.
+                        if (column.DisplayIndex == 2)
                         {
                             cell.Style = cellPostingsStyle;
                         }

@@ -142,8 +142,8 @@ namespace JobBoard
         }
 
         /// <summary>
-        /// Styles each cell once as its row loads; the salary style goes to display index 4, the
-        /// rest get the base style.
+        /// Styles each cell once as its row loads; the salary style goes to the Salary column, at
+        /// display index 3, the rest get the base style.
         /// </summary>
         private void PostingsGrid_LoadingRow(object sender, DataGridRowEventArgs e)
         {
@@ -160,7 +160,7 @@ namespace JobBoard
                     DataGridCell cell = (DataGridCell)parent;
                     if (cell.Style == null)
                     {
-                        if (column.DisplayIndex == 4)
+                        if (column.DisplayIndex == 3)
                         {
                             cell.Style = cellSalaryStyle;
                         }
