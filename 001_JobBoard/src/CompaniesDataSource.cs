@@ -36,14 +36,16 @@ namespace JobBoard
             // Notify listeners that loading has started
             OnBeginLoadingData();
 
-            // e.Result throws if the call failed, before any items are added or EndLoadingData is
-            // raised.
-            List<JobPostingData> serviceCompaniesPostings = e.Result.ToList();
-            serviceCompaniesPostings.Sort(CompaniesComparer);
-            foreach (JobPostingData companyPostingData in serviceCompaniesPostings)
+            // A failed call has no result to read: no items are added, and loading still ends.
+            if (e.Error == null)
             {
-                // Each Add raises CollectionChanged, so bound grids update item by item.
-                Add(companyPostingData);
+                List<JobPostingData> serviceCompaniesPostings = e.Result.ToList();
+                serviceCompaniesPostings.Sort(CompaniesComparer);
+                foreach (JobPostingData companyPostingData in serviceCompaniesPostings)
+                {
+                    // Each Add raises CollectionChanged, so bound grids update item by item.
+                    Add(companyPostingData);
+                }
             }
 
             // Notify listeners that loading has finished

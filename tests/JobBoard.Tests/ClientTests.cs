@@ -79,4 +79,23 @@ namespace JobBoard.Tests
             Assert.Equal("Game Tester", service.EndFilterResultsById(service.BeginFilterResultsById(byId, null, null)).Single().title);
         }
     }
+    /// <summary>
+    /// Outside the stand-in's collection, so that no service answers at the client's address.
+    /// </summary>
+    public class NoServiceTests
+    {
+        [Fact]
+        public void CompaniesDataSourceEndsLoadingEmptyWhenTheCallFails()
+        {
+            List<string> events = new List<string>();
+            ManualResetEventSlim ended = new ManualResetEventSlim();
+            CompaniesDataSource companies = new CompaniesDataSource();
+            companies.BeginLoadingData += (sender, e) => events.Add(e.EventName);
+            companies.EndLoadingData += (sender, e) => { events.Add(e.EventName); ended.Set(); };
+
+            Assert.True(ended.Wait(TimeSpan.FromSeconds(30)), "loading never ended");
+            Assert.Equal(new[] { "BeginLoadingData", "EndLoadingData" }, events);
+            Assert.Empty(companies);
+        }
+    }
 }
