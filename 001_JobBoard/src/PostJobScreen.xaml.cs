@@ -201,11 +201,17 @@ namespace JobBoard
         }
 
         /// <summary>
-        /// Runs on completion whether the call succeeded, failed or was cancelled; e.Error is not
-        /// checked.
+        /// Closes the submit's client. A failed or cancelled post shows no success and leaves the
+        /// form as it was filled in.
         /// </summary>
         private void ServiceClient_AddPostingCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            (sender as JobBoardServiceClient).CloseAsync();
+            if (e.Error != null || e.Cancelled)
+            {
+                return;
+            }
+
             ShowElement(successMessage);
             HideElement(FormFields);
             HideElement(FormLabels);
@@ -249,10 +255,6 @@ namespace JobBoard
 
         private void HideElement(FrameworkElement element)
         {
-            // One shared field: with two HideElement calls in a row, as after posting, it holds
-            // only the last element, so each finished fade collapses that one.
-            elementToBeHidden = element;
-            
             Storyboard closingStoryboard = new Storyboard();
             DoubleAnimation fadeOut = new DoubleAnimation()
             {
@@ -265,8 +267,9 @@ namespace JobBoard
             Storyboard.SetTarget(fadeOut, element);
             Storyboard.SetTargetProperty(fadeOut, new PropertyPath(UserControl.OpacityProperty));
             closingStoryboard.Begin();
-            // Collapsing waits until the fade ends.
-            closingStoryboard.Completed += new EventHandler(this.HidingStoryboard_Completed);
+            // Collapsing waits until the fade ends; the shared field is set only then, so with two
+            // HideElement calls in a row, as after posting, each fade collapses its own element.
+            closingStoryboard.Completed += (sender, e) => { elementToBeHidden = element; HidingStoryboard_Completed(sender, e); };
         }
 
         private void HidingStoryboard_Completed(object sender, EventArgs e)
