@@ -246,8 +246,8 @@ namespace JobBoard
         }
 
         /// <summary>
-        /// Treats '+' and ',' the same as spaces. Split keeps empty entries, so "a,,b" gives "a",
-        /// "", "b". Words not yet offered by the search box are added to KeywordsSource, which
+        /// Treats '+' and ',' the same as spaces. Empty entries are dropped, so "a,,b" gives "a",
+        /// "b". Words not yet offered by the search box are added to KeywordsSource, which
         /// saves them to stored search strings. The split is run a second time, and its result is
         /// what gets returned.
         /// </summary>
@@ -255,7 +255,7 @@ namespace JobBoard
         {
             keywords = keywords.Replace('+', ' ');
             keywords = keywords.Replace(',', ' ');
-            string[] keywordsSplit = keywords.Split(' ');
+            string[] keywordsSplit = keywords.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string keyword in keywordsSplit)
             {
                 if (!topSearchBox.Items.Contains(keyword))
@@ -265,7 +265,7 @@ namespace JobBoard
             }
 
             ObservableCollection<string> strings = new ObservableCollection<string>();
-            keywordsSplit = keywords.Split(' ');
+            keywordsSplit = keywords.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string keyword in keywordsSplit)
             {
                 strings.Add(keyword);
@@ -458,8 +458,11 @@ namespace JobBoard
 
         private void ServiceClient_GetCategoriesCompleted(object sender, GetCategoriesCompletedEventArgs e)
         {
-            // e.Result is read without checking e.Error, so a failed call throws when Result is
-            // accessed.
+            // A failed call has no result to read, and leaves the list empty.
+            if (e.Error != null)
+            {
+                return;
+            }
             List<string> cats = e.Result.ToList<string>();
             foreach (string str in cats)
             {
@@ -479,6 +482,11 @@ namespace JobBoard
 
         private void ServiceClient_GetLocationsCompleted(object sender, GetLocationsCompletedEventArgs e)
         {
+            // A failed call has no result to read, and leaves the list empty.
+            if (e.Error != null)
+            {
+                return;
+            }
             List<string> locs = e.Result.ToList<string>();
             foreach (string str in locs)
             {
@@ -532,8 +540,8 @@ namespace JobBoard
         /// <param name="jpd">JobPostingData</param>
         public void FilterResultsById(ObservableCollection<JobPostingData> jpd)
         {
-            // A handler is added on every call and never removed. After n calls, each completion
-            // runs the handler n times.
+            // Removed before it is added, so that each completion runs the handler once.
+            serviceClient.FilterResultsByIdCompleted -= ServiceClient_FilterResultsByIdCompleted;
             serviceClient.FilterResultsByIdCompleted += ServiceClient_FilterResultsByIdCompleted;
             serviceClient.FilterResultsByIdAsync(jpd);
         }
@@ -543,6 +551,7 @@ namespace JobBoard
         /// </summary>
         public void GetLatestPostings()
         {
+            serviceClient.GetLatestPostingsCompleted -= ServiceClient_GetLatestPostingsCompleted;
             serviceClient.GetLatestPostingsCompleted += ServiceClient_GetLatestPostingsCompleted;
             serviceClient.GetLatestPostingsAsync();
         }
