@@ -115,7 +115,7 @@ namespace JobBoard
             keywords = keywords.Replace('+', ' ');
             keywords = keywords.Replace(',', ' ');
 
-            return keywords.Split(' ').ToList();
+            return keywords.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).ToList();
         }
         #endregion
 
@@ -143,8 +143,7 @@ namespace JobBoard
                 foreach (string entry in keywords)
                 {
                     // Compared only against lines read before this loop, so a keyword repeated
-                    // within one search string is stored each time it appears; empty keywords are
-                    // stored as blank lines.
+                    // within one search string is stored each time it appears.
                     if (!keywordsFromFile.Contains(entry))
                     {
                         JobBoardStorage.AppendToFile(JobBoardStorage.KeywordsFileName, entry, true);
@@ -154,8 +153,7 @@ namespace JobBoard
             else
             {
                 Storage.CreateFile(JobBoardStorage.KeywordsFileName);
-                // In a new file every extracted keyword is written, duplicates and empty entries
-                // included.
+                // In a new file every extracted keyword is written, duplicates included.
                 foreach (string entry in keywords)
                 {
                     JobBoardStorage.AppendToFile(JobBoardStorage.KeywordsFileName, entry, true);
