@@ -79,6 +79,7 @@ namespace JobBoard.Tests
             Assert.Equal("Game Tester", service.EndFilterResultsById(service.BeginFilterResultsById(byId, null, null)).Single().title);
         }
     }
+
     /// <summary>
     /// Outside the stand-in's collection, so that no service answers at the client's address.
     /// </summary>
