@@ -12,67 +12,67 @@ namespace JobBoard.JobBoardServiceReference {
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string Category_field;
+        private string CategoryField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CompanyAddress_field;
+        private string CompanyAddressField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string CompanyName_field;
+        private string CompanyNameField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.DateTime DatePosted_field;
+        private System.DateTime DatePostedField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string Description_field;
+        private string DescriptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int Id_field;
+        private int IdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string JobDescription_field;
+        private string JobDescriptionField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int JobId_field;
+        private int JobIdField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string JobTitle_field;
+        private string JobTitleField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string JobType_field;
+        private string JobTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Collections.ObjectModel.ObservableCollection<string> Keywords_field;
+        private System.Collections.ObjectModel.ObservableCollection<string> KeywordsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string Location_field;
+        private string LocationField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string LocationDetails_field;
+        private string LocationDetailsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string PostingTitle_field;
+        private string PostingTitleField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string PostingURL_field;
+        private string PostingURLField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string Requirements_field;
+        private string RequirementsField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private int Salary_field;
+        private int SalaryField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string SalaryRange_field;
+        private string SalaryRangeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> SubmitDate_field;
+        private System.Nullable<System.DateTime> SubmitDateField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private string Title_field;
+        private string TitleField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private System.Nullable<System.DateTime> ValidUntil_field;
+        private System.Nullable<System.DateTime> ValidUntilField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -86,11 +86,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Category {
             get {
-                return this.Category_field;
+                return this.CategoryField;
             }
             set {
-                if ((object.ReferenceEquals(this.Category_field, value) != true)) {
-                    this.Category_field = value;
+                if ((object.ReferenceEquals(this.CategoryField, value) != true)) {
+                    this.CategoryField = value;
                     this.RaisePropertyChanged("Category");
                 }
             }
@@ -99,11 +99,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CompanyAddress {
             get {
-                return this.CompanyAddress_field;
+                return this.CompanyAddressField;
             }
             set {
-                if ((object.ReferenceEquals(this.CompanyAddress_field, value) != true)) {
-                    this.CompanyAddress_field = value;
+                if ((object.ReferenceEquals(this.CompanyAddressField, value) != true)) {
+                    this.CompanyAddressField = value;
                     this.RaisePropertyChanged("CompanyAddress");
                 }
             }
@@ -112,11 +112,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CompanyName {
             get {
-                return this.CompanyName_field;
+                return this.CompanyNameField;
             }
             set {
-                if ((object.ReferenceEquals(this.CompanyName_field, value) != true)) {
-                    this.CompanyName_field = value;
+                if ((object.ReferenceEquals(this.CompanyNameField, value) != true)) {
+                    this.CompanyNameField = value;
                     this.RaisePropertyChanged("CompanyName");
                 }
             }
@@ -125,11 +125,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime DatePosted {
             get {
-                return this.DatePosted_field;
+                return this.DatePostedField;
             }
             set {
-                if ((this.DatePosted_field.Equals(value) != true)) {
-                    this.DatePosted_field = value;
+                if ((this.DatePostedField.Equals(value) != true)) {
+                    this.DatePostedField = value;
                     this.RaisePropertyChanged("DatePosted");
                 }
             }
@@ -138,11 +138,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Description {
             get {
-                return this.Description_field;
+                return this.DescriptionField;
             }
             set {
-                if ((object.ReferenceEquals(this.Description_field, value) != true)) {
-                    this.Description_field = value;
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
                     this.RaisePropertyChanged("Description");
                 }
             }
@@ -151,11 +151,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Id {
             get {
-                return this.Id_field;
+                return this.IdField;
             }
             set {
-                if ((this.Id_field.Equals(value) != true)) {
-                    this.Id_field = value;
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
                     this.RaisePropertyChanged("Id");
                 }
             }
@@ -164,11 +164,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string JobDescription {
             get {
-                return this.JobDescription_field;
+                return this.JobDescriptionField;
             }
             set {
-                if ((object.ReferenceEquals(this.JobDescription_field, value) != true)) {
-                    this.JobDescription_field = value;
+                if ((object.ReferenceEquals(this.JobDescriptionField, value) != true)) {
+                    this.JobDescriptionField = value;
                     this.RaisePropertyChanged("JobDescription");
                 }
             }
@@ -177,11 +177,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int JobId {
             get {
-                return this.JobId_field;
+                return this.JobIdField;
             }
             set {
-                if ((this.JobId_field.Equals(value) != true)) {
-                    this.JobId_field = value;
+                if ((this.JobIdField.Equals(value) != true)) {
+                    this.JobIdField = value;
                     this.RaisePropertyChanged("JobId");
                 }
             }
@@ -190,11 +190,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string JobTitle {
             get {
-                return this.JobTitle_field;
+                return this.JobTitleField;
             }
             set {
-                if ((object.ReferenceEquals(this.JobTitle_field, value) != true)) {
-                    this.JobTitle_field = value;
+                if ((object.ReferenceEquals(this.JobTitleField, value) != true)) {
+                    this.JobTitleField = value;
                     this.RaisePropertyChanged("JobTitle");
                 }
             }
@@ -203,11 +203,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string JobType {
             get {
-                return this.JobType_field;
+                return this.JobTypeField;
             }
             set {
-                if ((object.ReferenceEquals(this.JobType_field, value) != true)) {
-                    this.JobType_field = value;
+                if ((object.ReferenceEquals(this.JobTypeField, value) != true)) {
+                    this.JobTypeField = value;
                     this.RaisePropertyChanged("JobType");
                 }
             }
@@ -216,11 +216,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Collections.ObjectModel.ObservableCollection<string> Keywords {
             get {
-                return this.Keywords_field;
+                return this.KeywordsField;
             }
             set {
-                if ((object.ReferenceEquals(this.Keywords_field, value) != true)) {
-                    this.Keywords_field = value;
+                if ((object.ReferenceEquals(this.KeywordsField, value) != true)) {
+                    this.KeywordsField = value;
                     this.RaisePropertyChanged("Keywords");
                 }
             }
@@ -229,11 +229,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Location {
             get {
-                return this.Location_field;
+                return this.LocationField;
             }
             set {
-                if ((object.ReferenceEquals(this.Location_field, value) != true)) {
-                    this.Location_field = value;
+                if ((object.ReferenceEquals(this.LocationField, value) != true)) {
+                    this.LocationField = value;
                     this.RaisePropertyChanged("Location");
                 }
             }
@@ -242,11 +242,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string LocationDetails {
             get {
-                return this.LocationDetails_field;
+                return this.LocationDetailsField;
             }
             set {
-                if ((object.ReferenceEquals(this.LocationDetails_field, value) != true)) {
-                    this.LocationDetails_field = value;
+                if ((object.ReferenceEquals(this.LocationDetailsField, value) != true)) {
+                    this.LocationDetailsField = value;
                     this.RaisePropertyChanged("LocationDetails");
                 }
             }
@@ -255,11 +255,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PostingTitle {
             get {
-                return this.PostingTitle_field;
+                return this.PostingTitleField;
             }
             set {
-                if ((object.ReferenceEquals(this.PostingTitle_field, value) != true)) {
-                    this.PostingTitle_field = value;
+                if ((object.ReferenceEquals(this.PostingTitleField, value) != true)) {
+                    this.PostingTitleField = value;
                     this.RaisePropertyChanged("PostingTitle");
                 }
             }
@@ -268,11 +268,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string PostingURL {
             get {
-                return this.PostingURL_field;
+                return this.PostingURLField;
             }
             set {
-                if ((object.ReferenceEquals(this.PostingURL_field, value) != true)) {
-                    this.PostingURL_field = value;
+                if ((object.ReferenceEquals(this.PostingURLField, value) != true)) {
+                    this.PostingURLField = value;
                     this.RaisePropertyChanged("PostingURL");
                 }
             }
@@ -281,11 +281,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Requirements {
             get {
-                return this.Requirements_field;
+                return this.RequirementsField;
             }
             set {
-                if ((object.ReferenceEquals(this.Requirements_field, value) != true)) {
-                    this.Requirements_field = value;
+                if ((object.ReferenceEquals(this.RequirementsField, value) != true)) {
+                    this.RequirementsField = value;
                     this.RaisePropertyChanged("Requirements");
                 }
             }
@@ -294,11 +294,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Salary {
             get {
-                return this.Salary_field;
+                return this.SalaryField;
             }
             set {
-                if ((this.Salary_field.Equals(value) != true)) {
-                    this.Salary_field = value;
+                if ((this.SalaryField.Equals(value) != true)) {
+                    this.SalaryField = value;
                     this.RaisePropertyChanged("Salary");
                 }
             }
@@ -307,11 +307,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string SalaryRange {
             get {
-                return this.SalaryRange_field;
+                return this.SalaryRangeField;
             }
             set {
-                if ((object.ReferenceEquals(this.SalaryRange_field, value) != true)) {
-                    this.SalaryRange_field = value;
+                if ((object.ReferenceEquals(this.SalaryRangeField, value) != true)) {
+                    this.SalaryRangeField = value;
                     this.RaisePropertyChanged("SalaryRange");
                 }
             }
@@ -320,11 +320,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.DateTime> SubmitDate {
             get {
-                return this.SubmitDate_field;
+                return this.SubmitDateField;
             }
             set {
-                if ((this.SubmitDate_field.Equals(value) != true)) {
-                    this.SubmitDate_field = value;
+                if ((this.SubmitDateField.Equals(value) != true)) {
+                    this.SubmitDateField = value;
                     this.RaisePropertyChanged("SubmitDate");
                 }
             }
@@ -333,11 +333,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Title {
             get {
-                return this.Title_field;
+                return this.TitleField;
             }
             set {
-                if ((object.ReferenceEquals(this.Title_field, value) != true)) {
-                    this.Title_field = value;
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
                     this.RaisePropertyChanged("Title");
                 }
             }
@@ -346,11 +346,11 @@ namespace JobBoard.JobBoardServiceReference {
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.DateTime> ValidUntil {
             get {
-                return this.ValidUntil_field;
+                return this.ValidUntilField;
             }
             set {
-                if ((this.ValidUntil_field.Equals(value) != true)) {
-                    this.ValidUntil_field = value;
+                if ((this.ValidUntilField.Equals(value) != true)) {
+                    this.ValidUntilField = value;
                     this.RaisePropertyChanged("ValidUntil");
                 }
             }
