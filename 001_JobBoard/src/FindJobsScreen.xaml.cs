@@ -186,7 +186,7 @@ namespace JobBoard
                 // We found the parent
                 if (parent.GetType() == targetType)
                 {
-                    return (FrameworkElement)parent;
+                    return parent;
                 }
                 else // Continue looking
                 {

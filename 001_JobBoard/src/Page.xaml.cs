@@ -463,8 +463,7 @@ namespace JobBoard
             {
                 return;
             }
-            List<string> cats = e.Result.ToList<string>();
-            foreach (string str in cats)
+            foreach (string str in e.Result)
             {
                 this.Add(str);
             }
@@ -487,8 +486,7 @@ namespace JobBoard
             {
                 return;
             }
-            List<string> locs = e.Result.ToList<string>();
-            foreach (string str in locs)
+            foreach (string str in e.Result)
             {
                 this.Add(str);
             }
@@ -568,8 +566,7 @@ namespace JobBoard
             {
                 OnBeginLoadingData();
                 this.Clear();
-                List<JobPostingData> jpds = e.Result.ToList<JobPostingData>();
-                foreach (JobPostingData jpd in jpds)
+                foreach (JobPostingData jpd in e.Result)
                 {
                     this.Add(jpd);
                 }
@@ -588,8 +585,7 @@ namespace JobBoard
             {
                 OnBeginLoadingData();
                 this.Clear();
-                List<JobPostingData> jpds = e.Result.ToList<JobPostingData>();
-                foreach (JobPostingData jpd in jpds)
+                foreach (JobPostingData jpd in e.Result)
                 {
                     this.Add(jpd);
                 }
@@ -608,8 +604,7 @@ namespace JobBoard
             {
                 OnBeginLoadingData();
                 this.Clear();
-                List<JobPostingData> jpds = e.Result.ToList<JobPostingData>();
-                foreach (JobPostingData jpd in jpds)
+                foreach (JobPostingData jpd in e.Result)
                 {
                     this.Add(jpd);
                 }
@@ -649,8 +644,7 @@ namespace JobBoard
                 System.Collections.IEnumerator newItems = e.NewItems.GetEnumerator();
                 while (newItems.MoveNext())
                 {
-                    object ss = newItems.Current;
-                    string str = ss as string;
+                    string str = newItems.Current as string;
                     if (!searchStrings.Contains(str))
                     {
                         if (newSearchString.Length > 0)
