@@ -15,7 +15,7 @@ namespace JobBoard
         /// False until the grid's first automatic selection has been cleared; reset by every mouse
         /// press on the grid.
         /// </summary>
-        private bool isFirstItemSelection;
+        private bool firstSelectionCleared;
         private IEnumerable itemsSource;
         private bool gridHeaderClicked;
 
@@ -71,9 +71,9 @@ namespace JobBoard
         {
             // The first selection after load or after a click is cleared rather than reported, so
             // no company is preselected; clearing it raises this handler again with a null item.
-            if (!isFirstItemSelection && companiesGrid.SelectedItem != null)
+            if (!firstSelectionCleared && companiesGrid.SelectedItem != null)
             {
-                isFirstItemSelection = true;
+                firstSelectionCleared = true;
                 companiesGrid.SelectedItem = null;
             }
             else if (gridHeaderClicked) 
@@ -93,7 +93,7 @@ namespace JobBoard
         private void companiesGrid_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
             gridHeaderClicked = true;
-            isFirstItemSelection = false;
+            firstSelectionCleared = false;
         }
 
         /// <summary>
